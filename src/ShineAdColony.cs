@@ -16,6 +16,7 @@ public class ShineAdColony : MonoBehaviour {
 	}
 	
 	public void StopShining(){			
+		stop = true;
 		CancelInvoke("StartShining");
 	}
 	

@@ -30,17 +30,22 @@ public class ShineAdColonyTests
 	}
 
 	[Fact]
-	public void RepeatsEndWhenStopIsSetOrStopShiningIsCalledInTheWait()
+	public void RepeatsEndWhenStopIsSetOrStopShiningIsCalledInTheSweepOrTheWait()
 	{
 		var stopped = new ShineAdColony { shineTime = 2, stop = true };
 		var cancelled = new ShineAdColony { shineTime = 2 };
+		var midSweep = new ShineAdColony { shineTime = 2 };
 		Frames(1);
 		stopped.StartShining();
 		cancelled.StartShining();
-		Frames(10);
+		midSweep.StartShining();
+		Frames(4);
+		midSweep.StopShining();
+		Frames(6);
 		cancelled.StopShining();
 		Frames(12);
 		Assert.Equal(-0.4f, Progress(stopped));
 		Assert.Equal(-0.4f, Progress(cancelled));
+		Assert.Equal(-0.4f, Progress(midSweep));
 	}
 }
